@@ -72,6 +72,8 @@ namespace Phase_10_Tracker
             this.twistToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.islandParadiseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cocoaCanyonToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.discoFeverToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.originalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.rulesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -488,7 +490,9 @@ namespace Phase_10_Tracker
             this.normalToolStripMenuItem,
             this.twistToolStripMenuItem,
             this.islandParadiseToolStripMenuItem,
-            this.cocoaCanyonToolStripMenuItem});
+            this.cocoaCanyonToolStripMenuItem,
+            this.discoFeverToolStripMenuItem,
+            this.originalToolStripMenuItem});
             this.gameToolStripMenuItem.Name = "gameToolStripMenuItem";
             this.gameToolStripMenuItem.Size = new System.Drawing.Size(50, 20);
             this.gameToolStripMenuItem.Text = "Game";
@@ -520,6 +524,20 @@ namespace Phase_10_Tracker
             this.cocoaCanyonToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.cocoaCanyonToolStripMenuItem.Text = "Cocoa Canyon";
             this.cocoaCanyonToolStripMenuItem.Click += new System.EventHandler(this.cocoaCanyonToolStripMenuItem_Click);
+            // 
+            // discoFeverToolStripMenuItem
+            // 
+            this.discoFeverToolStripMenuItem.Name = "discoFeverToolStripMenuItem";
+            this.discoFeverToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.discoFeverToolStripMenuItem.Text = "Disco Fever";
+            this.discoFeverToolStripMenuItem.Click += new System.EventHandler(this.discoFeverToolStripMenuItem_Click);
+            // 
+            // originalToolStripMenuItem
+            // 
+            this.originalToolStripMenuItem.Name = "originalToolStripMenuItem";
+            this.originalToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.originalToolStripMenuItem.Text = "Original";
+            this.originalToolStripMenuItem.Click += new System.EventHandler(this.originalToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 
@@ -679,6 +697,8 @@ namespace Phase_10_Tracker
         private System.Windows.Forms.ToolStripMenuItem islandParadiseToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem cocoaCanyonToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem discoFeverToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem originalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem rulesToolStripMenuItem;
     }
 }

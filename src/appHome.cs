@@ -174,7 +174,7 @@ namespace Phase_10_Tracker
             p4Phase.Items.Clear();
             p5Phase.Items.Clear();
             p6Phase.Items.Clear();
-            ph[0] = "Phase 1: 6 cars of 1 color";
+            ph[0] = "Phase 1: 6 cards of 1 color";
             ph[1] = "Phase 2: 7 cards of 1 color";
             ph[2] = "Phase 3: 4 of 1 color + 5 of 1 color";
             ph[3] = "Phase 4: 2 sets of 3";

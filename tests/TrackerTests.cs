@@ -143,9 +143,28 @@ namespace Tracker.Tests
             Click(home, "Game", "Island Paradise");
             AssertPhases(home, "Phase 1: 1 run of 7");
             Click(home, "Game", "Cocoa Canyon");
-            AssertPhases(home, "Phase 2: 7 cards of 1 color");
+            AssertPhases(home, "Phase 1: 6 cards of 1 color");
+            Assert.Equal("Phase 1: 6 cards of 1 color", Text(home, "p1Phase"));
+            Click(home, "Game", "Disco Fever");
+            AssertPhases(home, "P1: 8 cards of even or odd");
+            Assert.Equal("P1: 8 cards of even or odd", Text(home, "p6Phase"));
             Click(home, "Game", "Normal");
             AssertPhases(home, "Phase 1: 2 sets of 3");
+        }
+
+        [Fact]
+        public void OriginalShowsItsMessageAndKeepsTheLists()
+        {
+            appHome home = Start(ShowSetup(), "Ann", "Bob");
+            Click(home, "Game", "Twist");
+            ((ComboBox)home.Controls["p2Phase"]).SelectedIndex = 3;
+            Func<string> lists = () => string.Join("|", Enumerable.Range(1, 6).Select(p => (ComboBox)home.Controls["p" + p + "Phase"])
+                .SelectMany(box => box.Items.Cast<string>().Concat(new[] { box.Text })));
+            string before = lists();
+
+            Assert.Equal(new[] { "MessageBoxForm" }, Answering(() => Click(home, "Game", "Original")));
+
+            Assert.Equal(before, lists());
         }
 
         [Fact]
