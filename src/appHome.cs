@@ -270,10 +270,10 @@ namespace Phase_10_Tracker
             {
                 // Only plain digits pass, so a minus sign is rejected and the amount added is
                 // never negative. Example: a score of 15 plus an input of "20" shows "35".
-                if (IsAllDigits(uInput)) //if input is a number
+                if (IsAllDigits(uInput) && int.TryParse(uInput, out int points) && currScore + (long)points <= int.MaxValue) //if input is a number
                 {
                     //updating player score
-                    int newScore = currScore + int.Parse(uInput);
+                    int newScore = currScore + points;
                     player.Text = newScore.ToString(); 
                 }
                 else
@@ -291,11 +291,11 @@ namespace Phase_10_Tracker
             string uInput = Microsoft.VisualBasic.Interaction.InputBox("Enter points to subtract:", "Subtract Points", "", -1, -1);
             if (uInput != "" && uInput != null)
             {
-                if (IsAllDigits(uInput))
+                if (IsAllDigits(uInput) && int.TryParse(uInput, out int points) && currScore - (long)points >= int.MinValue)
                 {
                     // The amount is digits only, so this always lowers the total, and a negative
                     // result is kept as it is.
-                    int newScore = currScore - int.Parse(uInput);
+                    int newScore = currScore - points;
                     player.Text = newScore.ToString();
                 }
                 else
