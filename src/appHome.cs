@@ -308,7 +308,7 @@ namespace Phase_10_Tracker
             Close();
         }
 
-        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        private void helpToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
@@ -399,7 +399,7 @@ namespace Phase_10_Tracker
             islandParadise();
         }
 
-        private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MessageBox.Show("Created by Jordan Hale 2017");
         }
