@@ -609,7 +609,7 @@ namespace Phase_10_Tracker
             this.Name = "appHome";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Phase 10 Tracker";
-            this.Load += new System.EventHandler(this.appHome_Load_1);
+            this.Load += new System.EventHandler(this.appHome_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -22,7 +22,7 @@ namespace Phase_10_Tracker
         /// The names must be put into p1 through p6 before the form loads. An empty name leaves
         /// that player's label blank in place of the designer's "Player N" text.
         /// </summary>
-        private void appHome_Load_1(object sender, EventArgs e)
+        private void appHome_Load(object sender, EventArgs e)
         {
             //used to keep track of which player is which
             playerName1.Text = p1;
